@@ -14,7 +14,6 @@ namespace ASP
 	using System.Web.Mvc;
 	using System.Web.Mvc.Ajax;
 	using System.Web.Mvc.Html;
-	using System.Web.Optimization;
 	using System.Web.Security;
     using HC.Web.Models;
     using Newtonsoft.Json;

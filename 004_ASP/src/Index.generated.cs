@@ -12,13 +12,8 @@ namespace ASP {
     using System.Web.UI.WebControls;
     using System.Web.WebPages;
     using BRARENEX.Web;
-    using BRARENEX.Web.Security.Core;
     using BRARENEX.Web.Models;
-    using BRARENEX.Web.Infrastructure;
-    using BRARENEX.Web.Providers;
-    using BRARENEX.Web.Common.Helpers;
     using BRARENEX.Web.Common;
-    using BRARENEX.Web.Helpers;
     
     /// <summary>
     /// Renders the journal rule list page into the shared layout; the model is only used to carry
@@ -128,13 +123,8 @@ namespace __ASP {
     using System.Web.UI.WebControls;
     using System.Web.WebPages;
     using BRARENEX.Web;
-    using BRARENEX.Web.Security.Core;
     using BRARENEX.Web.Models;
-    using BRARENEX.Web.Infrastructure;
-    using BRARENEX.Web.Providers;
-    using BRARENEX.Web.Common.Helpers;
     using BRARENEX.Web.Common;
-    using BRARENEX.Web.Helpers;
     
     /// <summary>
     /// Creates the compiled view pages directly, one method per page in this folder.
@@ -144,9 +134,6 @@ namespace __ASP {
         }
         private static object Create_ASP__Page_Views_ExchangeJournalRule_ListJournalRules_cshtml() {
             return new ASP._Page_Views_ExchangeJournalRule_ListJournalRules_cshtml();
-        }
-        private static object Create_ASP__Page_Views_ExchangeJournalRule_AddJournalRule_cshtml() {
-            return new ASP._Page_Views_ExchangeJournalRule_AddJournalRule_cshtml();
         }
         private static object Create_ASP__Page_Views_ExchangeJournalRule_Index_cshtml() {
             return new ASP._Page_Views_ExchangeJournalRule_Index_cshtml();

@@ -11,9 +11,7 @@ namespace ASP {
     using System.Web.Mvc;
     using System.Web.Mvc.Ajax;
     using System.Web.Mvc.Html;
-    using System.Web.Optimization;
     using System.Web.Routing;
-    using WebMatrix.Data;
     using BRARENEX.Web.Common;
     using BRARENEX.Web.Models.User;
     using BRARENEX.Web.Models.CustomMenu;

@@ -9,7 +9,6 @@ namespace ASP {
     using System.Web.Mvc.Ajax;
     using System.Web.Mvc.Async;
     using System.Web.Mvc.Html;
-    using System.Web.Optimization;
     using System.Web.Routing;
     using System.Web.Security;
     using System.Web.Services.Configuration;
@@ -19,30 +18,16 @@ namespace ASP {
     using System.Web.WebPages.Html;
     using System.Web.WebPages.Instrumentation;
     using HC.Web;
-    using HC.Web.Areas.Admin.Controllers;
     using HC.Web.Common;
     using HC.Web.Controllers;
-    using HC.Web.Models.Account;
-    using HC.Web.Models.AutoResponder;
-    using HC.Web.Models.FollowUp;
     using HC.Web.Models.Invoice;
-    using HC.Web.Models.Mail;
-    using HC.Web.Models.Report;
     using HC.Web.Models.Shared;
-    using HC.Web.Models.Subscription;
     
     
     #line 12 "..\..\Views\Invoice\InvoiceDetails.cshtml"
-    using Microsoft.Reporting.WebForms;
     
     #line default
     #line hidden
-    using Microsoft.Web.Mvc;
-    using MVCGrid.Web;
-    using Postal;
-    using Recaptcha.Web;
-    using Recaptcha.Web.Mvc;
-    using Stripe;
     
     /// <summary>
     /// Renders one invoice from an InvoiceModel. This covers the parties, the issue date, line
@@ -1037,7 +1022,6 @@ namespace __ASP
     using System.Web.Mvc.Ajax;
     using System.Web.Mvc.Async;
     using System.Web.Mvc.Html;
-    using System.Web.Optimization;
     using System.Web.Routing;
     using System.Web.Security;
     using System.Web.Services.Configuration;
@@ -1047,29 +1031,15 @@ namespace __ASP
     using System.Web.WebPages.Html;
     using System.Web.WebPages.Instrumentation;
     using HC.Web;
-    using HC.Web.Areas.Admin.Controllers;
     using HC.Web.Common;
     using HC.Web.Controllers;
-    using HC.Web.Models.Account;
-    using HC.Web.Models.AutoResponder;
-    using HC.Web.Models.FollowUp;
     using HC.Web.Models.Invoice;
-    using HC.Web.Models.Mail;
-    using HC.Web.Models.Report;
     using HC.Web.Models.Shared;
-    using HC.Web.Models.Subscription;
     
     #line 12 "..\..\Views\Invoice\InvoiceDetails.cshtml"
-    using Microsoft.Reporting.WebForms;
     
     #line default
     #line hidden
-    using Microsoft.Web.Mvc;
-    using MVCGrid.Web;
-    using Postal;
-    using Recaptcha.Web;
-    using Recaptcha.Web.Mvc;
-    using Stripe;
     
     /// <summary>
     /// Holds one static creator per view page, each returning a fresh instance. The private

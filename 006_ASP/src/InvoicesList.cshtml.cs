@@ -10,18 +10,14 @@ namespace ASP
     using System.Web.Mvc;
     using System.Web.Mvc.Ajax;
     using System.Web.Mvc.Html;
-    using System.Web.Optimization;
     using System.Web.Routing;
     using System.Web.Security;
     using System.Web.UI;
-    using WebMatrix.Data;
-    using WebGrease.Css.Extensions;
     using HC.Web;
     using HC.Web.Controllers;
     using HC.Web.Models.Shared;
     
     #line 1 "..\..\Views\Invoice\InvoicesList.cshtml"
-    using Resources;
     
     #line default
     #line hidden

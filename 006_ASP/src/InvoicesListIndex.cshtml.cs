@@ -8,12 +8,9 @@ namespace ASP
     using System.Web.Mvc;
     using System.Web.Mvc.Ajax;
     using System.Web.Mvc.Html;
-    using System.Web.Optimization;
     using System.Web.Routing;
     using System.Web.Security;
     using System.Web.UI;
-    using WebMatrix.Data;
-    using WebGrease.Css.Extensions;
     using HC.Web;
     using HC.Web.Controllers;
     using HC.Web.Models;
@@ -32,7 +29,6 @@ namespace ASP
     
     #line default
     #line hidden
-    using Resources;
     using HC.Web.Common;
     using HC.Web.Common.Helpers;
     

@@ -45,7 +45,6 @@ using HC.Web.Common;
     #line hidden
     
     #line 6 "..\..\Views\Scripts\Main.js.cshtml"
-    using ServiceStack.Web;
     
     #line default
     #line hidden
@@ -63,7 +62,6 @@ using HC.Web.Common;
     #line hidden
     
     #line 9 "..\..\Views\Scripts\Main.js.cshtml"
-    using HC.Core.Models;
     
     #line default
     #line hidden
@@ -81,25 +79,21 @@ using HC.Web.Common;
     #line hidden
     
     #line 12 "..\..\Views\Scripts\Main.js.cshtml"
-    using HC.Web.Models.SharedResource;
     
     #line default
     #line hidden
     
     #line 13 "..\..\Views\Scripts\Main.js.cshtml"
-    using HC.Core.Services;
     
     #line default
     #line hidden
     
     #line 14 "..\..\Views\Scripts\Main.js.cshtml"
-    using ServiceStack.Text;
     
     #line default
     #line hidden
     
     #line 15 "..\..\Views\Scripts\Main.js.cshtml"
-    using HC.Controller.API;
     
     #line default
     #line hidden

@@ -1,12 +1,9 @@
 namespace ASP
 {
-    using BRARENEX.Model.Service;
-    using BRARENEX.Service;
     using BRARENEX.Web;
     using BRARENEX.Web.Common;
     using BRARENEX.Web.Controllers;
     using BRARENEX.Web.Models;
-    using Omu.ValueInjecter;
     using System;
     using System.ComponentModel.DataAnnotations;
     using System.Runtime.CompilerServices;

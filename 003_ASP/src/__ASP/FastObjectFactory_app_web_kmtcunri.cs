@@ -15,40 +15,8 @@ namespace __ASP {
 		/// Every creator here is parameterless and does nothing but construct, so adding a widget
 		/// view means adding one more method of the same shape.
 		/// </summary>
-		private static object Create_ASP__Page_Views_Widget_OverAllResourcesStats_cshtml() {
-			return new ASP._Page_Views_Widget_OverAllResourcesStats_cshtml();
-		}
-		
-		private static object Create_ASP__Page_Views_Widget_CPSummary_cshtml() {
-			return new ASP._Page_Views_Widget_CPSummary_cshtml();
-		}
-		
-		private static object Create_ASP__Page_Views_Widget_OverAllStats_cshtml() {
-			return new ASP._Page_Views_Widget_OverAllStats_cshtml();
-		}
-		
-		private static object Create_ASP__Page_Views_Widget_OverAllClientsStats_cshtml() {
-			return new ASP._Page_Views_Widget_OverAllClientsStats_cshtml();
-		}
-		
-		private static object Create_ASP__Page_Views_Widget_MessageCenter_cshtml() {
-			return new ASP._Page_Views_Widget_MessageCenter_cshtml();
-		}
-		
-		private static object Create_ASP__Page_Views_Widget_TicketCenter_cshtml() {
-			return new ASP._Page_Views_Widget_TicketCenter_cshtml();
-		}
-		
 		private static object Create_ASP__Page_Views_Widget_PanelBillingStats_cshtml() {
 			return new ASP._Page_Views_Widget_PanelBillingStats_cshtml();
-		}
-		
-		private static object Create_ASP__Page_Views_Widget_ResourcesStats_cshtml() {
-			return new ASP._Page_Views_Widget_ResourcesStats_cshtml();
-		}
-		
-		private static object Create_ASP__Page_Views_Widget_PlanStats_cshtml() {
-			return new ASP._Page_Views_Widget_PlanStats_cshtml();
 		}
 		
 		/// <summary>
@@ -57,22 +25,6 @@ namespace __ASP {
 		/// </summary>
 		private static object Create_ASP__Page_Views_Widget_LoginedUsersStats_cshtml() {
 			return new ASP._Page_Views_Widget_LoginedUsersStats_cshtml();
-		}
-		
-		private static object Create_ASP__Page_Views_Widget_UsersStats_cshtml() {
-			return new ASP._Page_Views_Widget_UsersStats_cshtml();
-		}
-		
-		private static object Create_ASP__Page_Views_Widget_WelcomeStats_cshtml() {
-			return new ASP._Page_Views_Widget_WelcomeStats_cshtml();
-		}
-		
-		private static object Create_ASP__Page_Views_Widget_SystemInfo_cshtml() {
-			return new ASP._Page_Views_Widget_SystemInfo_cshtml();
-		}
-		
-		private static object Create_ASP__Page_Views_Widget_ServerStats_cshtml() {
-			return new ASP._Page_Views_Widget_ServerStats_cshtml();
 		}
 	}
 }
