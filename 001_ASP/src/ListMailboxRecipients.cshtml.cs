@@ -614,8 +614,8 @@ WriteLiteral(">\r\n                                ‹\r\n                      
             #line hidden
             
             #line 106 "C:\SYTAVAN\HostCloudCore_22022023_Stable\PortalNew\My_Portal\Views\Shared\ListMailboxRecipients.cshtml"
-                     // total_pages counts only full pages. sodu holds the records left over for a
-                     // last partial page.
+                     // total_pages first counts only full pages. sodu holds the records left over
+                     // for a last partial page, which total_pages takes in after the page links.
                      var total_pages = 0;
                     var sodu = 0;
                     // Calculate total pages
@@ -672,6 +672,8 @@ WriteLiteral("\r\n                                    </a>\r\n                  
             
             #line 119 "C:\SYTAVAN\HostCloudCore_22022023_Stable\PortalNew\My_Portal\Views\Shared\ListMailboxRecipients.cshtml"
                     }
+                    // From here total_pages is the last page, so Next and » reach a partial one.
+                    if (sodu > 0) total_pages++;
 
             
             #line default
@@ -717,7 +719,7 @@ WriteLiteral(" ");
             
             #line 127 "C:\SYTAVAN\HostCloudCore_22022023_Stable\PortalNew\My_Portal\Views\Shared\ListMailboxRecipients.cshtml"
                                       // Although it is labelled "Previous", this link shows » and
-                                      // jumps straight to page total_pages.
+                                      // jumps straight to the last page, total_pages.
                                       Write(Html.Raw(((HC.Web.Models.Shared.PaginationModel)Model).CurrentPage < total_pages ? "onclick=\"LoadPage('" + total_pages + "');\"" : ""));
 
             
