@@ -25,8 +25,9 @@ namespace HC.Web.Models.Shared
         /// </summary>
         public List<T> Page<T>(IEnumerable<T> records)
         {
-            TotalRecords = records.Count();
-            return records.Skip((CurrentPage - 1) * PageSize).Take(PageSize).ToList();
+            var all = records.ToList();
+            TotalRecords = all.Count;
+            return all.Skip((CurrentPage - 1) * PageSize).Take(PageSize).ToList();
         }
     }
 
