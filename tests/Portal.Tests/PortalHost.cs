@@ -42,7 +42,7 @@ namespace Portal.Tests
             start.EnvironmentVariables["PORTAL_DATA"] = data;
             fastCgi = Process.Start(start);
             File.WriteAllText(Path.Combine(work, "nginx.conf"),
-                "daemon off; pid " + work + "/nginx.pid; error_log " + work + "/error.log; events {}\n" +
+                "daemon off; master_process off; pid " + work + "/nginx.pid; error_log " + work + "/error.log; events {}\n" +
                 "http { access_log off; client_body_temp_path " + work + "/body; proxy_temp_path " + work + "/proxy;\n" +
                 "fastcgi_temp_path " + work + "/fastcgi; uwsgi_temp_path " + work + "/uwsgi; scgi_temp_path " + work + "/scgi;\n" +
                 "server { listen 127.0.0.1:" + httpPort + "; root " + site + ";\n" +
