@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Web;
 using System.Web.Hosting;
 using BRARENEX.Web.Models;
@@ -24,6 +25,11 @@ namespace HC.Web.Stubs
         public List<Organization> Organizations { get; set; }
         public List<MenuItemModel> MenuItems { get; set; }
         public List<CustomMenuModel> CustomMenus { get; set; }
+
+        public Organization FindOrganization(int organizationId)
+        {
+            return Organizations.FirstOrDefault(o => o.OrganizationId == organizationId);
+        }
 
         /// <summary>
         /// The records as the data file holds them when the request first asks.

@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Web.Mvc;
 using BRARENEX.Web.Models;
 using BRARENEX.Web.Models.Shared;
@@ -8,18 +7,13 @@ namespace BRARENEX.Web.Controllers
 {
     public class ExchangeJournalRuleController : Controller
     {
-        private static Organization Find(int organizationId)
-        {
-            return PortalDatabase.Current.Organizations.FirstOrDefault(o => o.OrganizationId == organizationId);
-        }
-
         /// <summary>
         /// An organisation's journal rules page; the add button is hidden once the rules fill the
         /// organisation's quota.
         /// </summary>
         public ActionResult Index(int organizationId)
         {
-            var organization = Find(organizationId);
+            var organization = PortalDatabase.Current.FindOrganization(organizationId);
             if (organization == null)
             {
                 return HttpNotFound();
@@ -32,7 +26,7 @@ namespace BRARENEX.Web.Controllers
 
         public ActionResult ListJournalRules(int organizationId, int page = 1)
         {
-            var organization = Find(organizationId);
+            var organization = PortalDatabase.Current.FindOrganization(organizationId);
             if (organization == null)
             {
                 return HttpNotFound();

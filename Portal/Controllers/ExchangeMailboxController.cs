@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Web.Mvc;
 using HC.Web.Models.Exchange;
 using HC.Web.Stubs;
@@ -12,7 +11,7 @@ namespace HC.Web.Controllers
         /// </summary>
         public ActionResult ListMailboxRecipients(int organizationId, string headingFlag, bool isCustomHeading = false, bool isMultiCheck = false, int page = 1)
         {
-            var organization = PortalDatabase.Current.Organizations.FirstOrDefault(o => o.OrganizationId == organizationId);
+            var organization = PortalDatabase.Current.FindOrganization(organizationId);
             if (organization == null)
             {
                 return HttpNotFound();
