@@ -63,8 +63,8 @@ WriteLiteral(" ");
  // InvalidCastException here. Only the rows come from m; headings, flags and paging all come from
  // Model.
  var m = (HC.Web.Models.Exchange.UserMailboxRecipientsModel)ViewBag.AdUsers;
- // This is the colspan for the pagination cell in the footer. It only becomes 3 when the default
- // layout adds the auto-mount column.
+ // This is the colspan for the no-record cell and the pagination cell in the footer. It becomes 3
+ // in the communication users layout, and when the default layout adds the auto-mount column.
  int columnNumber = 2;
 
             
@@ -105,6 +105,7 @@ WriteLiteral(">\r\n        <thead>\r\n            <tr>\r\n                \r\n")
                  // will not line up.
                  if (Model.HeadingFlag == "communicationusers")
                 {
+                    columnNumber = 3;
 
             
             #line default
@@ -282,8 +283,9 @@ WriteLiteral(">\r\n");
             #line hidden
 WriteLiteral("                <tr>\r\n                    <td");
 
-// This colspan is fixed at 2 and does not follow columnNumber.
-WriteLiteral(" colspan=\"2\"");
+WriteAttribute("colspan", Tuple.Create(" colspan=\"", 1531), Tuple.Create("\"", 1552)
+, Tuple.Create(Tuple.Create("", 1540), Tuple.Create<System.Object, System.Int32>(columnNumber, 1540), false)
+);
 
 WriteLiteral(">");
 
@@ -539,8 +541,8 @@ WriteLiteral("\r\n        </tbody>\r\n        <tfoot>\r\n            <tr>\r\n   
 
 WriteLiteral(" class=\"browse-control-pagination\"");
 
-// columnNumber is 2, or 3 with the auto-mount column. It lets the pagination cell span the table's
-// width.
+// columnNumber is 2, or 3 with the communication users layout or the auto-mount column. It lets
+// the pagination cell span the table's width.
 WriteAttribute("colspan", Tuple.Create(" colspan=", 4794), Tuple.Create("", 4811)
 , Tuple.Create(Tuple.Create("", 4803), Tuple.Create<System.Object, System.Int32>(columnNumber, 4803), false)
 );
