@@ -2567,7 +2567,7 @@ WriteLiteral("\";\r\n    var _skypeworkflowEnDis_Js3 = \"");
             
             #line default
             #line hidden
-WriteLiteral("\";\r\n\r\n    var _userPasswordPrompt = \"");
+WriteLiteral("\";\r\n\r\n    var _skypeuserPasswordPrompt = \"");
 
             
             #line 316 "..\..\Views\Scripts\Main.js.cshtml"
