@@ -553,10 +553,9 @@ WriteLiteral(" class=\"pagination pull-right\"");
 
 WriteLiteral(">\r\n                        <li");
 
-// Model must cast to PaginationModel, or rendering throws InvalidCastException. "First" is
-// disabled on page 1.
+// "First" is disabled on page 1.
 WriteAttribute("class", Tuple.Create(" class=\"", 4897), Tuple.Create("\"", 4945)
-, Tuple.Create(Tuple.Create("", 4905), Tuple.Create<System.Object, System.Int32>((((HC.Web.Models.Shared.PaginationModel)Model).CurrentPage == 1 ? "disabled" : ""), 4905), false)
+, Tuple.Create(Tuple.Create("", 4905), Tuple.Create<System.Object, System.Int32>((Model.CurrentPage == 1 ? "disabled" : ""), 4905), false)
 );
 
 WriteLiteral(">\r\n                            <a");
@@ -572,7 +571,7 @@ WriteLiteral(" ");
                                       // The onclick is written raw, and only when there is an
                                       // earlier page. Only page numbers are placed inside it. On
                                       // page 1 the link has no handler at all.
-                                      Write(Html.Raw(((HC.Web.Models.Shared.PaginationModel)Model).CurrentPage > 1 ? "onclick=\"LoadPage(\'1\');\"" : ""));
+                                      Write(Html.Raw(Model.CurrentPage > 1 ? "onclick=\"LoadPage(\'1\');\"" : ""));
 
             
             #line default
@@ -585,7 +584,7 @@ WriteLiteral(">&laquo;</span>\r\n                            </a>\r\n           
 "                     <li");
 
 WriteAttribute("class", Tuple.Create(" class=\"", 5236), Tuple.Create("\"", 5284)
-, Tuple.Create(Tuple.Create("", 5244), Tuple.Create<System.Object, System.Int32>((((HC.Web.Models.Shared.PaginationModel)Model).CurrentPage == 1 ? "disabled" : ""), 5244), false)
+, Tuple.Create(Tuple.Create("", 5244), Tuple.Create<System.Object, System.Int32>((Model.CurrentPage == 1 ? "disabled" : ""), 5244), false)
 );
 
 WriteLiteral(">\r\n                            <a");
@@ -600,7 +599,7 @@ WriteLiteral(" ");
             #line 101 "C:\SYTAVAN\HostCloudCore_22022023_Stable\PortalNew\My_Portal\Views\Shared\ListMailboxRecipients.cshtml"
                                           // "Previous" loads CurrentPage - 1, so page 5 loads '4'.
                                           // It is not offered on page 1.
-                                          Write(Html.Raw(((HC.Web.Models.Shared.PaginationModel)Model).CurrentPage > 1 ? "onclick=\"LoadPage('" + (((HC.Web.Models.Shared.PaginationModel)Model).CurrentPage - 1) + "');\"" : ""));
+                                          Write(Html.Raw(Model.CurrentPage > 1 ? "onclick=\"LoadPage('" + (Model.CurrentPage - 1) + "');\"" : ""));
 
             
             #line default
@@ -616,22 +615,22 @@ WriteLiteral(">\r\n                                ‹\r\n                      
             #line hidden
             
             #line 106 "C:\SYTAVAN\HostCloudCore_22022023_Stable\PortalNew\My_Portal\Views\Shared\ListMailboxRecipients.cshtml"
-                     // total_pages first counts only full pages. sodu holds the records left over
-                     // for a last partial page, which total_pages takes in after the page links.
+                     // total_pages first counts only full pages. remainder holds the records left
+                     // over for a last partial page, which total_pages takes in after the page links.
                      var total_pages = 0;
-                    var sodu = 0;
+                    var remainder = 0;
                     // Calculate total pages
-                    if (((HC.Web.Models.Shared.PaginationModel)Model).PageSize > 0)
+                    if (Model.PageSize > 0)
                     {
-                        total_pages = Model.TotalRecords / ((HC.Web.Models.Shared.PaginationModel)Model).PageSize; //83/20 = 4 (1->80)
-                        sodu = Model.TotalRecords % ((HC.Web.Models.Shared.PaginationModel)Model).PageSize;         // (80->83)
+                        total_pages = Model.TotalRecords / Model.PageSize; //83/20 = 4 (1->80)
+                        remainder = Model.TotalRecords % Model.PageSize;   // (80->83)
                     }
 
                     // This writes one link per full page, plus one more when there is a remainder.
                     // For example, 83 records at 20 per page give 4 full pages plus a remainder of
                     // 3, so links 1 to 5. 80 records give exactly 4. && binds tighter than ||, so
-                    // the extra pass happens only when sodu > 0.
-                    for (int i = 1; i <= total_pages || i == total_pages + 1 && sodu > 0; i++)
+                    // the extra pass happens only when remainder > 0.
+                    for (int i = 1; i <= total_pages || i == total_pages + 1 && remainder > 0; i++)
                     {
                         
             
@@ -640,7 +639,7 @@ WriteLiteral(">\r\n                                ‹\r\n                      
 WriteLiteral("                                <li");
 
 WriteAttribute("class", Tuple.Create(" class=\"", 6147), Tuple.Create("\"", 6200)
-, Tuple.Create(Tuple.Create("", 6155), Tuple.Create<System.Object, System.Int32>((((HC.Web.Models.Shared.PaginationModel)Model).CurrentPage == i ? "active" : ""), 6155), false)
+, Tuple.Create(Tuple.Create("", 6155), Tuple.Create<System.Object, System.Int32>((Model.CurrentPage == i ? "active" : ""), 6155), false)
 );
 
 WriteLiteral(">\r\n                                    <a");
@@ -653,7 +652,7 @@ WriteLiteral(" ");
 
             
             #line 114 "C:\SYTAVAN\HostCloudCore_22022023_Stable\PortalNew\My_Portal\Views\Shared\ListMailboxRecipients.cshtml"
-                                      Write(Html.Raw(((HC.Web.Models.Shared.PaginationModel)Model).CurrentPage != i ? "onclick=\"LoadPage('" + i + "');\"" : ""));
+                                      Write(Html.Raw(Model.CurrentPage != i ? "onclick=\"LoadPage('" + i + "');\"" : ""));
 
             
             #line default
@@ -675,7 +674,7 @@ WriteLiteral("\r\n                                    </a>\r\n                  
             #line 119 "C:\SYTAVAN\HostCloudCore_22022023_Stable\PortalNew\My_Portal\Views\Shared\ListMailboxRecipients.cshtml"
                     }
                     // From here total_pages is the last page, so Next and » reach a partial one.
-                    if (sodu > 0) total_pages++;
+                    if (remainder > 0) total_pages++;
 
             
             #line default
@@ -684,7 +683,7 @@ WriteLiteral("\r\n\r\n                        <li");
 
 // Next is disabled on page total_pages, or when total_pages is 0 or less.
 WriteAttribute("class", Tuple.Create(" class=\"", 6575), Tuple.Create("\"", 6652)
-, Tuple.Create(Tuple.Create("", 6583), Tuple.Create<System.Object, System.Int32>((((HC.Web.Models.Shared.PaginationModel)Model).CurrentPage == total_pages || total_pages <= 0 ? "disabled" : ""), 6583), false)
+, Tuple.Create(Tuple.Create("", 6583), Tuple.Create<System.Object, System.Int32>((Model.CurrentPage == total_pages || total_pages <= 0 ? "disabled" : ""), 6583), false)
 );
 
 WriteLiteral(">\r\n                            <a");
@@ -698,7 +697,7 @@ WriteLiteral(" ");
             
             #line 124 "C:\SYTAVAN\HostCloudCore_22022023_Stable\PortalNew\My_Portal\Views\Shared\ListMailboxRecipients.cshtml"
                                       // Next is wired only while CurrentPage is below total_pages.
-                                      Write(Html.Raw(((HC.Web.Models.Shared.PaginationModel)Model).CurrentPage < total_pages ? "onclick=\"LoadPage('" + (((HC.Web.Models.Shared.PaginationModel)Model).CurrentPage + 1) + "');\"" : ""));
+                                      Write(Html.Raw(Model.CurrentPage < total_pages ? "onclick=\"LoadPage('" + (Model.CurrentPage + 1) + "');\"" : ""));
 
             
             #line default
@@ -707,7 +706,7 @@ WriteLiteral(">\r\n                                ›\r\n                      
 "                 </li>\r\n                        <li");
 
 WriteAttribute("class", Tuple.Create(" class=\"", 6944), Tuple.Create("\"", 7023)
-, Tuple.Create(Tuple.Create("", 6952), Tuple.Create<System.Object, System.Int32>((((HC.Web.Models.Shared.PaginationModel)Model).CurrentPage == total_pages || total_pages <= 0 ? "disabled" : ""), 6952), false)
+, Tuple.Create(Tuple.Create("", 6952), Tuple.Create<System.Object, System.Int32>((Model.CurrentPage == total_pages || total_pages <= 0 ? "disabled" : ""), 6952), false)
 );
 
 WriteLiteral(">\r\n                            <a");
@@ -722,7 +721,7 @@ WriteLiteral(" ");
             #line 127 "C:\SYTAVAN\HostCloudCore_22022023_Stable\PortalNew\My_Portal\Views\Shared\ListMailboxRecipients.cshtml"
                                       // Although it is labelled "Previous", this link shows » and
                                       // jumps straight to the last page, total_pages.
-                                      Write(Html.Raw(((HC.Web.Models.Shared.PaginationModel)Model).CurrentPage < total_pages ? "onclick=\"LoadPage('" + total_pages + "');\"" : ""));
+                                      Write(Html.Raw(Model.CurrentPage < total_pages ? "onclick=\"LoadPage('" + total_pages + "');\"" : ""));
 
             
             #line default
